@@ -10,6 +10,13 @@ namespace CPMUtility.PM_Utility
 	/// </summary>
 	public partial class PM_Utility : UserControl
 	{
+		public Module_Info Module = new Module_Info();
+
+		public PM_Utility()
+		{
+			InitializeComponent();
+		}
+
 		private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (tabControl2.SelectedTab == tabPageAnalysisInformation)
